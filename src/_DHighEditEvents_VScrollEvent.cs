@@ -1,6 +1,6 @@
 namespace AxH5ocxLib {
     /// <summary>
-    /// Data for a vertical scroll: the new scroll position.
+    /// The new vertical scroll position.
     /// </summary>
     public class _DHighEditEvents_VScrollEvent {
         public int position;

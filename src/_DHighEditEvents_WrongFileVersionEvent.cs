@@ -1,6 +1,6 @@
 namespace AxH5ocxLib {
     /// <summary>
-    /// Data for a rejected file: the rejected file version.
+    /// The rejected file version.
     /// </summary>
     public class _DHighEditEvents_WrongFileVersionEvent {
         public int version;
